@@ -1,0 +1,4 @@
+// Called by the page's Print link.
+function Print() {
+    window.print();
+}
