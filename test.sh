@@ -4,7 +4,7 @@ set -e
 cd "$(dirname "$0")"
 ./start.sh &
 site=$!
-trap 'kill $site 2>/dev/null; wait $site' EXIT
+trap 'kill $site 2>/dev/null; wait $site || true' EXIT
 for i in $(seq 60); do
     curl -sf -o /dev/null http://127.0.0.1:8080/Reports/MasterDetail.aspx && break
     kill -0 $site
